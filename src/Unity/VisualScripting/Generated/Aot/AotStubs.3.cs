@@ -26,8 +26,7 @@ using UnityEngine.AddressableAssets;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality()

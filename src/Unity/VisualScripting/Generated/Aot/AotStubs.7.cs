@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// The class is preserved so managed code stripping keeps it, and with it every reference its
     /// methods make to operators and invoker types.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub's name follows the pattern type, then op_, then the operator. The body exists

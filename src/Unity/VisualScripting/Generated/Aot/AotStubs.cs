@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// at runtime, add a reference to it here.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub covers one operator that a graph can reach on one engine type. The name
