@@ -14,7 +14,8 @@ using Object = UnityEngine.Object;
 
 public static class Player
 {
-    static TMP_Text speaker, line;
+    static TMP_Text speaker, line, label, phase;
+    static Canvas dialogue;
     static Transform call;
 
     public static void Main()
@@ -35,6 +36,7 @@ public static class Player
         Engine.quit = false;
         Engine.AddScene("MainMenu", MainMenu);
         Engine.AddScene("Chapter_Prologue", Prologue);
+        Engine.AddScene("Chapter_1", Chapter1);
         SceneManager.LoadScene("MainMenu");
         Settle();
     }
@@ -72,8 +74,10 @@ public static class Player
 
     public static string Screen()
     {
-        var screen = new List<string> { "== " + (Engine.quit ? "quit" : SceneManager.GetActiveScene().name) };
-        if (line)
+        if (Engine.quit) return "== quit";
+        var screen = new List<string> { "== " + SceneManager.GetActiveScene().name };
+        if (dialogue) screen.Add("dialogue: " + (dialogue.enabled ? "shown" : "hidden"));
+        if (line && (!dialogue || dialogue.enabled))
         {
             screen.Add("speaker: " + speaker.text);
             screen.Add("line: " + line.text?.Trim());
@@ -82,6 +86,8 @@ public static class Player
         if (buttons.Length > 0) screen.Add("buttons: " + string.Join(" ", buttons.Select(b => "[" + Label(b) + "]")));
         if (call) screen.Add("call: " + string.Join(", ", Enumerable.Range(0, call.childCount).Select(i => call.GetChild(i))
             .Select(c => c.name + (c.Find("Character").GetComponent<SpriteRenderer>().color.r < 1f ? " (dimmed)" : " (lit)"))));
+        if (label) screen.Add("item: " + label.text);
+        if (phase) screen.Add("phase: " + phase.text);
         return string.Join(Environment.NewLine, screen);
     }
 
@@ -126,6 +132,39 @@ public static class Player
         Set(characters, "characterPrefab", Engine.Prefab(prefab));
         Set(characters, "charactersInProgress", new List<string> { "Ann" });
         Set(controller, "characterManager", characters);
+    }
+
+    static void Chapter1()
+    {
+        var game = new GameObject("Game");
+        GameController controller = game.AddComponent<GameController>();
+        game.AddComponent<SceneController>().fadeOverlay = Overlay();
+        game.AddComponent<QuitGameOnKeypress>();
+        dialogue = new GameObject("Dialogue").AddComponent<Canvas>();
+        speaker = Text("Speaker");
+        line = Text("Line");
+        label = Text("ItemLabel");
+        phase = Text("Phase");
+        Set(controller, "itemAsset", Story("Chapter_1"));
+        Set(controller, "itemLabel", label);
+        Set(controller, "content", line);
+        Set(controller, "character", speaker);
+        Set(controller, "phaseText", phase);
+        Set(controller, "DialogCanvas", dialogue);
+        Set(controller, "choiceBtn", ChoicePrefab());
+        Set(controller, "choicesCanvas", new GameObject("Choices").AddComponent<Canvas>());
+        Set(controller, "varibles", new List<string> { "C_11" });
+        foreach (string name in new[] { "Old Lamp", "Phone" })
+        {
+            var item = ScriptableObject.CreateInstance<Item>();
+            item.item_name = name;
+            item.item_sprite = new Sprite();
+            var itemObject = new GameObject(name);
+            itemObject.AddComponent<BoxCollider>();
+            ItemController itemController = itemObject.AddComponent<ItemController>();
+            Set(itemController, "item", item);
+            Set(itemController, "controller", controller);
+        }
     }
 
     /// <summary>Sets a serialized field the way the engine's scene loader does, private or not.</summary>
