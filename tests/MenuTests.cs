@@ -23,9 +23,11 @@ public class MenuTests : PlayerTest
     }
 
     [Fact]
-    public void LoadGameOpensTheSceneSavedInPlayerPrefs()
+    public void LoadGameAfterARestartOpensTheSceneTheDialogueRecorded()
     {
-        PlayerPrefs.SetString("Scene", "Chapter_Prologue");
+        Play("click New Game");
+        Player.Start();
+        Assert.Equal("== MainMenu", Play()[0]);
         Assert.Equal("== Chapter_Prologue", Play("click Load Game")[0]);
     }
 
