@@ -19,7 +19,6 @@ namespace UnityEngine
         static readonly List<Button> clicked = new List<Button>();
         static string sceneToLoad;
         static int frame;
-        static bool loading;
         static GameObject pointed, lastPointed, mouseDownOn;
 
         internal static string sceneName;
@@ -140,9 +139,7 @@ namespace UnityEngine
             coroutines.Clear();
             sceneName = sceneToLoad;
             sceneToLoad = null;
-            loading = true;
             scenes[sceneName]();
-            loading = false;
             Awake(objects.ToList());
         }
 
@@ -187,7 +184,7 @@ namespace UnityEngine
             {
                 Copy(pair.Key, pair.Value, map);
             }
-            if (!loading) Awake(Hierarchy(copy));
+            Awake(Hierarchy(copy));
             return (T)map[original];
         }
 

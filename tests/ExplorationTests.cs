@@ -3,12 +3,10 @@ using Xunit;
 
 public class ExplorationTests : PlayerTest
 {
-    static readonly string[] ThroughThePrologue =
-        { "click New Game", "space", "space", "space", "space", "click I found it in the attic.", "space", "space", "space", "space" };
-
     public ExplorationTests()
     {
-        Play(ThroughThePrologue);
+        Play(ToTheChoice);
+        Play("click I found it in the attic.", "space", "space", "space", "space");
     }
 
     [Fact]
@@ -69,7 +67,8 @@ public class SavedChoiceTests : PlayerTest
     [Fact]
     public void TheAnswerSavedInThePrologueChangesWhatChapterOneSays()
     {
-        Play("click New Game", "space", "space", "space", "space", "click Not yet.", "space", "space", "space", "space");
+        Play(ToTheChoice);
+        Play("click Not yet.", "space", "space", "space", "space");
         Assert.Contains("line: There it is, the lamp you could not find.", Play("click Old Lamp"));
     }
 }
