@@ -25,12 +25,14 @@ public class CharacterManager : MonoBehaviour
             // Keyed by asset name, so speaker names in the dialogue must match it exactly;
             // duplicate asset names make Add throw.
             characterGameObjectDictionary.Add(character.name, character_object);
+            character_object.SetActive(false);
         }
 
         // Each listed name must be a key added above, or the lookup throws in Awake.
         foreach (var character_name in charactersInProgress)
         {
             characterGameObjectDictionary[character_name].transform.SetParent(charactersGroup.transform, false);
+            characterGameObjectDictionary[character_name].SetActive(true);
         }
     }
 

@@ -139,6 +139,8 @@ public class GameController : MonoBehaviour
 
     public void showDialog(string item_name)
     {
+        // An open dialog that waits on choices or has ended ignores item clicks.
+        if (onChoose && !story.canContinue) return;
         // Maps the item name to ink names, e.g. "Old Lamp's Shade" becomes "old_lamps_shade"; this
         // must be an int variable in the story.
         current_item = item_name.Trim().Replace(" ", "_").Replace("'", "").ToLower();

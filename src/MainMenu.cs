@@ -19,8 +19,9 @@ public class MainMenu : MonoBehaviour
     {
         Debug.Log(PlayerPrefs.GetString("Scene"));
         // Reads the scene saved by DialogController; it is an empty string when nothing has been
-        // saved yet.
-        sceneController.FadeAndGotoScene(PlayerPrefs.GetString("Scene"));
+        // saved yet, and then the menu stays as it is.
+        if (PlayerPrefs.GetString("Scene") != "")
+            sceneController.FadeAndGotoScene(PlayerPrefs.GetString("Scene"));
     }
 
     public void QuitGame()

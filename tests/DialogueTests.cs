@@ -7,6 +7,7 @@ public class DialogueTests : PlayerTest
     public void SpaceAdvancesAndLightsTheSpeakerWhileJoinAndLeaveChangeTheCall()
     {
         Assert.Contains("call: Ann (lit)", Play("click New Game"));
+        Assert.All(Object.FindObjectsOfType<SpriteRenderer>(), sprite => Assert.Equal("Ann", sprite.transform.parent.name));
 
         string[] screen = Play("space");
         Assert.Contains("speaker: Ann", screen);

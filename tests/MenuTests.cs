@@ -37,6 +37,7 @@ public class MenuTests : PlayerTest
         string[] screen = Play("click Load Game");
         Assert.Equal("== MainMenu", screen[0]);
         Assert.Contains("buttons: [New Game] [Load Game] [Quit]", screen);
+        Assert.Empty(Object.FindObjectsOfType<Image>());
         Assert.False(Engine.quit);
     }
 
