@@ -136,7 +136,7 @@ public class DialogController : MonoBehaviour
             if (variable.Contains("C_"))
             {
                 PlayerPrefs.SetString(variable, ((string) story.variablesState[variable]).Trim());
-                Debug.Log(variable + (string)story.variablesState[variable]);
+                Debug.Log(variable + story.variablesState[variable]);
             }
         }
     }

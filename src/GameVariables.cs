@@ -5,16 +5,16 @@ using UnityEngine;
 /// Mirrors the globals of an ink story in a dictionary and writes them back when one changes.
 /// </summary>
 public class GameVariables {
-    Ink.Runtime.Story variable;
+    Ink.Runtime.Story story;
     public Dictionary<string, Ink.Runtime.Object> variables { get; private set; }
 
     public GameVariables(TextAsset variableJSON) {
-        variable = new Ink.Runtime.Story(variableJSON.text);
+        story = new Ink.Runtime.Story(variableJSON.text);
         variables = new Dictionary<string, Ink.Runtime.Object>();
 
-        foreach (string name in variable.variablesState)
+        foreach (string name in story.variablesState)
         {
-            Ink.Runtime.Object value = variable.variablesState.GetVariableWithName(name);
+            Ink.Runtime.Object value = story.variablesState.GetVariableWithName(name);
             variables.Add(name, value);
             Debug.Log("Initial VAR " + name + ":" + value);
         }
@@ -35,7 +35,7 @@ public class GameVariables {
     private void VariableToStory() {
         foreach (var variable in variables)
         {
-            this.variable.variablesState.SetGlobal(variable.Key, (Ink.Runtime.Object) variable.Value);
+            story.variablesState.SetGlobal(variable.Key, variable.Value);
         }
         debug();
     }
@@ -43,17 +43,17 @@ public class GameVariables {
     public void StartListening() {
         // Values are pushed before subscribing, so this first write raises no callback.
         VariableToStory();
-        variable.variablesState.variableChangedEvent += VariableChanged;
+        story.variablesState.variableChangedEvent += VariableChanged;
     }
 
     public void StopListening() {
-        variable.variablesState.variableChangedEvent -= VariableChanged;
+        story.variablesState.variableChangedEvent -= VariableChanged;
     }
 
     private void debug() {
-         foreach (string name in variable.variablesState)
+         foreach (string name in story.variablesState)
         {
-            Ink.Runtime.Object value = variable.variablesState.GetVariableWithName(name);
+            Ink.Runtime.Object value = story.variablesState.GetVariableWithName(name);
             Debug.Log("VAR " + name + ":" + value);
         }
     }

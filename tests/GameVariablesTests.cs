@@ -14,7 +14,7 @@ public class GameVariablesTests
         Assert.Equal(new[] { "C_11=", "old_lamp=1", "phase=1", "phone=1" },
             game.variables.Select(v => v.Key + "=" + v.Value).OrderBy(v => v, System.StringComparer.Ordinal));
 
-        var story = (Story)typeof(GameVariables).GetField("variable", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(game);
+        var story = (Story)typeof(GameVariables).GetField("story", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(game);
         game.StartListening();
         story.variablesState["phase"] = 2;
         Assert.Equal("2", game.variables["phase"].ToString());
