@@ -114,17 +114,15 @@ namespace UnityEngine
         }
 
         /// <summary>A script's exception is logged and the frame goes on, as in the engine.</summary>
-        static bool Run(Action action)
+        static void Run(Action action)
         {
             try
             {
                 action();
-                return true;
             }
             catch (Exception e)
             {
                 Debug.Log(e is TargetInvocationException ? e.InnerException : e);
-                return false;
             }
         }
 

@@ -85,7 +85,7 @@ namespace Ink.Runtime
         {
             get
             {
-                JsValue value = story.Call(state, "GetVariableWithName", variableName);
+                JsValue value = GetVariableWithName(variableName).value;
                 if (value.IsNull() || value.IsUndefined()) return null;
                 JsValue content = value.Get("value");
                 switch ((int)value.Get("valueType").AsNumber())
