@@ -17,11 +17,12 @@ public class MainMenu : MonoBehaviour
 
     public void LoadGame()
     {
-        Debug.Log(PlayerPrefs.GetString("Scene"));
         // Reads the scene saved by DialogController; it is an empty string when nothing has been
         // saved yet, and then the menu stays as it is.
-        if (PlayerPrefs.GetString("Scene") != "")
-            sceneController.FadeAndGotoScene(PlayerPrefs.GetString("Scene"));
+        string scene = PlayerPrefs.GetString("Scene");
+        Debug.Log(scene);
+        if (scene != "")
+            sceneController.FadeAndGotoScene(scene);
     }
 
     public void QuitGame()
